@@ -15,12 +15,12 @@ namespace ServerTestModel
         /// UserID, BeginTime, EndTime, CompanyName, UserName and Gender are left unset; IsDelete
         /// keeps its default of true.
         /// </summary>
-        public UserInfo(string loginid, string loginpwd, string emial, int userstate, RoleInfo roleinfo)
+        public UserInfo(string loginid, string loginpwd, string email, int userstate, RoleInfo roleinfo)
         {
             this.LoginID = loginid;
             // Stored exactly as passed in; this class applies no hashing.
             this.LoginPwd = loginpwd; 
-            this.Email = emial;
+            this.Email = email;
             this.UserState = userstate;
             this.UserRole = roleinfo;
         }
